@@ -15,8 +15,8 @@ namespace LocWPFXAML
 
         private void OnClick_Exit(object sender, RoutedEventArgs e)
         {
-            string caption = App.Current.FindResource("exitConfirmation") as string;
-            if (MessageBox.Show(caption, this.Title, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+            string message = App.Current.FindResource("exitConfirmation") as string;
+            if (MessageBox.Show(message, this.Title, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 App.Current.Shutdown();
         }
     }
